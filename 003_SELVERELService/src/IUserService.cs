@@ -1,0 +1,23 @@
+using System.ServiceModel;
+
+namespace SELVEREL.Service
+{
+    [ServiceContract]
+    public interface IUserService
+    {
+        [OperationContract]
+        void Login(int userId);
+        [OperationContract]
+        void Logout();
+        [OperationContract]
+        string GetCurrentUserName();
+        [OperationContract]
+        int GetCurrentUserId();
+        [OperationContract]
+        User GetUserInfo(string userName);
+        [OperationContract]
+        User GetUserInfoById(int userId);
+        [OperationContract]
+        User GetCurrentUserInfo();
+    }
+}
