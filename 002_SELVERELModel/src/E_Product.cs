@@ -88,7 +88,7 @@ namespace SELVEREL.Model
 		{
 			string hsql = "select count(*) from E_Product product where product.ProductName like ?";
 			ScalarQuery q = new ScalarQuery(typeof(E_Product), hsql, "%" + keyword + "%");
-			return (int)ExecuteQuery(q);
+			return System.Convert.ToInt32(ExecuteQuery(q));
 		}
 
 	}

@@ -1,0 +1,40 @@
+# Settings and helpers for the other scripts (sourced, not run).
+# The database's port is read from the connection string in 003_SELVERELService/Web.config;
+# SELVEREL_PORT is the site's port (8080) and SELVEREL_FCGI_PORT the port between nginx and Mono (9100).
+root=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
+run=$root/.run
+site=$root/003_SELVERELService
+pgbin=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -n 1)
+export SELVEREL_DB=$(grep -o 'Server=[^"]*' "$site/Web.config")
+db_port=$(echo "$SELVEREL_DB" | grep -o 'Port=[0-9]*' | cut -d= -f2)
+web_port=${SELVEREL_PORT:-8080}
+fcgi_port=${SELVEREL_FCGI_PORT:-9100}
+export SELVEREL_URL=http://127.0.0.1:$web_port
+export MONO_IOMAP=all
+
+as_postgres() {
+    if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi
+}
+
+# db_start FOLDER: starts the cluster in FOLDER (made on first use), with the database and its schema.
+db_start() {
+    pgdata=$1
+    mkdir -p "$run"
+    # The server runs as postgres: where a parent folder is closed to that user, the cluster goes under /tmp.
+    as_postgres test -x "$run" || pgdata=/tmp/selverel$pgdata
+    if [ ! -d "$pgdata" ]; then
+        mkdir -p "$pgdata"
+        [ "$(id -u)" = 0 ] && chown postgres "$pgdata"
+        as_postgres "$pgbin/initdb" -D "$pgdata" -A trust -U postgres >/dev/null
+    fi
+    as_postgres "$pgbin/pg_ctl" -D "$pgdata" -l "$pgdata/server.log" -w \
+        -o "-p $db_port -k $pgdata -c listen_addresses=127.0.0.1" start >/dev/null
+    if ! psql -h 127.0.0.1 -p "$db_port" -U postgres -d selverel -c "" 2>/dev/null; then
+        createdb -h 127.0.0.1 -p "$db_port" -U postgres selverel
+        psql -q -h 127.0.0.1 -p "$db_port" -U postgres -d selverel -v ON_ERROR_STOP=1 -f "$root/002_SELVERELModel/schema.sql"
+    fi
+}
+
+db_stop() {
+    as_postgres "$pgbin/pg_ctl" -D "$pgdata" -m fast -w stop >/dev/null
+}
