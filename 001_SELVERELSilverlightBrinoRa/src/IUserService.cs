@@ -28,6 +28,6 @@ namespace SELVEREL.Silverlight.BrinoRa {
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IUserService/GetUserInfo", ReplyAction="http://tempuri.org/IUserService/GetUserInfoResponse")]
         System.IAsyncResult BeginGetUserInfo(string userName, System.AsyncCallback callback, object asyncState);
         
-        SELVEREL.Silverlight.BrinoRa.User EndGetUserInfo(System.IAsyncResult result);
+        SELVEREL.Silverlight.BrinoRa.User.User EndGetUserInfo(System.IAsyncResult result);
     }
 }
