@@ -10,7 +10,7 @@ db_port=$(echo "$SELVEREL_DB" | grep -o 'Port=[0-9]*' | cut -d= -f2)
 web_port=${SELVEREL_PORT:-8080}
 fcgi_port=${SELVEREL_FCGI_PORT:-9100}
 export SELVEREL_URL=http://127.0.0.1:$web_port
-export MONO_IOMAP=all
+export SELVEREL_SITE=$site
 
 as_postgres() {
     if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi
@@ -37,4 +37,44 @@ db_start() {
 
 db_stop() {
     as_postgres "$pgbin/pg_ctl" -D "$pgdata" -m fast -w stop >/dev/null
+}
+
+# site_start: serves the site in 003_SELVERELService through fastcgi-mono-server4 behind nginx, and waits for it.
+site_start() {
+    mkdir -p "$run/nginx"
+    cat > "$run/nginx/nginx.conf" <<CONF
+pid $run/nginx/nginx.pid;
+error_log $run/nginx/error.log;
+events {}
+http {
+    access_log $run/nginx/access.log;
+    client_body_temp_path $run/nginx/body;
+    fastcgi_temp_path $run/nginx/fastcgi;
+    proxy_temp_path $run/nginx/proxy;
+    uwsgi_temp_path $run/nginx/uwsgi;
+    scgi_temp_path $run/nginx/scgi;
+    client_max_body_size 20m;
+    server {
+        listen 127.0.0.1:$web_port;
+        location / {
+            include /etc/nginx/fastcgi.conf;
+            fastcgi_pass 127.0.0.1:$fcgi_port;
+        }
+    }
+}
+CONF
+    fastcgi-mono-server4 --applications=/:"$site" --socket=tcp:127.0.0.1:"$fcgi_port" >"$run/fastcgi.log" 2>&1 &
+    fastcgi_pid=$!
+    /usr/sbin/nginx -c "$run/nginx/nginx.conf" -p "$run/nginx" -g "user $(id -un);"
+    for i in $(seq 120); do
+        curl -sf -o /dev/null "$SELVEREL_URL/UserService.svc" && return 0
+        sleep 1
+    done
+    echo "the site did not start: see $run/fastcgi.log" >&2
+    return 1
+}
+
+site_stop() {
+    /usr/sbin/nginx -c "$run/nginx/nginx.conf" -p "$run/nginx" -s stop 2>/dev/null
+    kill "$fastcgi_pid"
 }

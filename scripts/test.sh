@@ -1,9 +1,11 @@
 #!/usr/bin/env bash
-# Builds everything and runs every test against a new PostgreSQL cluster, stopped again at the end.
+# Builds everything and runs every test against a new PostgreSQL cluster and the site, stopped again at the end.
 set -e
 . "$(dirname "$0")/common.sh"
 dotnet build "$root/SELVEREL.slnx"
 rm -rf "$run/testdb" "/tmp/selverel$run/testdb"
 db_start "$run/testdb"
 trap db_stop EXIT
+site_start
+trap 'site_stop; db_stop' EXIT
 dotnet test --no-build "$root/SELVEREL.slnx"

@@ -86,7 +86,7 @@ namespace SELVEREL.Service
             o.CreateTime = result.CreateTime;
             IList<OrderProduct> items = new List<OrderProduct>();
             OrderProduct item;
-            foreach (var i in result.OrderProducts)
+            foreach (SELVEREL.Model.E_OrderProduct i in result.OrderProducts)
             {
                 item = new OrderProduct();
                 item.ID = i.ID;

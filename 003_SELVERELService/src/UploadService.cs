@@ -37,7 +37,7 @@ namespace SELVEREL.Service
         private static string GetFilePath(string path, string fileName)
         {
             var basePath = Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            var fullPath = Path.GetFullPath(path + "\\" + fileName);
+            var fullPath = Path.GetFullPath(Path.Combine(path, fileName));
             if (!fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
             {
                 throw new ArgumentException("Invalid file name.", "fileName");

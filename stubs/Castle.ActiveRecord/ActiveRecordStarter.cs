@@ -21,6 +21,8 @@ namespace Castle.ActiveRecord
             configuration.SetProperty(NHibernate.Cfg.Environment.Dialect, typeof(NHibernate.Dialect.PostgreSQL83Dialect).AssemblyQualifiedName);
             configuration.SetProperty(NHibernate.Cfg.Environment.ConnectionDriver, typeof(NHibernate.Driver.NpgsqlDriver).AssemblyQualifiedName);
             configuration.SetProperty(NHibernate.Cfg.Environment.ConnectionString, connectionString);
+            // TransactionScope below is this replacement's own, not System.Transactions'.
+            configuration.SetProperty(NHibernate.Cfg.Environment.TransactionStrategy, typeof(NHibernate.Transaction.AdoNetTransactionFactory).AssemblyQualifiedName);
             foreach (var type in types)
             {
                 configuration.AddXmlString(Mapping(type));
