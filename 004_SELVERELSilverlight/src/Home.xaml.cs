@@ -9,6 +9,7 @@ using System.Windows.Media.Imaging;
 using SELVEREL.Silverlight.Views;
 using SELVEREL.Silverlight.BrinoRa.ShopCar;
 using SELVEREL.Silverlight.BrinoRa.User;
+using GetListCompletedEventArgs = SELVEREL.Silverlight.BrinoRa.Product.GetListCompletedEventArgs;
 
 namespace SELVEREL.Silverlight
 {

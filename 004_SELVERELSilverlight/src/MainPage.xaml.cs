@@ -1,27 +1,15 @@
-using System.ServiceModel;
 using System.Windows.Controls;
-using SELVEREL.Silverlight.BrinoRa.User;
 
 namespace SELVEREL.Silverlight
 {
-    public partial class About : Page
+    /// <summary>
+    /// 登录后的主页面：导航链接和显示各页面的 Frame
+    /// </summary>
+    public partial class MainPage : UserControl
     {
-
-        /// <summary>
-        /// 关于页面的构造函数
-        /// </summary>
-        public About()
+        public MainPage()
         {
             InitializeComponent();
-        }
-
-        /// <summary>
-        /// 在此页面被导航到时要做什么
-        /// </summary>
-        /// <param name="e"></param>
-        protected override void OnNavigatedTo(System.Windows.Navigation.NavigationEventArgs e)
-        {
-            
         }
     }
 }
