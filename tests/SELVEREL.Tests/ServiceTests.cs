@@ -132,6 +132,20 @@ namespace SELVEREL.Tests
         }
 
         [Fact]
+        public void OrderWhoseLineFailsIsNotInsertedAtAll()
+        {
+            var orders = site.Client<OrderServiceClient>("OrderService");
+            var order = new Order { UserID = 7, PersonName = "svc 回滚",
+                OrderProducts = new ObservableCollection<OrderItem> {
+                    new OrderItem { ProductID = 1, ProductName = "笔", Price = 2m, Num = 1 },
+                    new OrderItem { ProductID = 2, ProductName = new string('长', 101), Price = 2m, Num = 1 } } };
+            Assert.ThrowsAny<Exception>(() => Site.Call<AsyncCompletedEventArgs>(h => orders.InsertCompleted += h, () => orders.InsertAsync(order)));
+
+            var all = Site.Call<SelectAllCompletedEventArgs>(h => orders.SelectAllCompleted += h, () => orders.SelectAllAsync()).Result;
+            Assert.DoesNotContain(all, o => o.PersonName == "svc 回滚");
+        }
+
+        [Fact]
         public void PicturesAreUploadedInChunksIntoUploadImagesAndRemoved()
         {
             var upload = site.Client<UploadServiceClient>("UploadService");
