@@ -76,5 +76,5 @@ CONF
 
 site_stop() {
     /usr/sbin/nginx -c "$run/nginx/nginx.conf" -p "$run/nginx" -s stop 2>/dev/null
-    kill "$fastcgi_pid"
+    [ -z "$fastcgi_pid" ] || kill "$fastcgi_pid"
 }

@@ -5,7 +5,6 @@ set -e
 dotnet build "$root/SELVEREL.slnx"
 rm -rf "$run/testdb" "/tmp/selverel$run/testdb"
 db_start "$run/testdb"
-trap db_stop EXIT
-site_start
 trap 'site_stop; db_stop' EXIT
+site_start
 dotnet test --no-build "$root/SELVEREL.slnx"
