@@ -71,18 +71,19 @@ namespace SELVEREL.Model
 		/// <summary>
 		/// The keyword is wrapped in % on both sides, so "pen" becomes "%pen%" and matches any name
 		/// containing it. An empty keyword gives "%%", which matches every non-null name. Any % or
-		/// _ inside the keyword also acts as a wildcard.
+		/// _ inside the keyword also acts as a wildcard. currentPage counts from 1.
 		/// </summary>
 		public static System.Collections.IList GetList(string keyword, int pageSize, int currentPage)
 		{
 			string hsql = "from E_Product product where product.ProductName like ?";
 			SimpleQuery q = new SimpleQuery(typeof(E_Product), hsql, "%" + keyword + "%");
+			q.SetQueryRange((currentPage - 1) * pageSize, pageSize);
 			return (System.Collections.IList)ExecuteQuery(q);
 		}
 
 		/// <summary>
 		/// Uses the same LIKE pattern as GetList, so the count covers the same rows that GetList
-		/// returns.
+		/// returns page by page.
 		/// </summary>
 		public static int GetCount(string keyword)
 		{

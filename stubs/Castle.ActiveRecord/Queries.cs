@@ -18,6 +18,8 @@ namespace Castle.ActiveRecord.Queries
         private readonly Type type;
         private readonly string hql;
         private readonly object[] parameters;
+        private int firstResult;
+        private int maxResults;
 
         public SimpleQuery(Type type, string hql, params object[] parameters)
         {
@@ -26,9 +28,21 @@ namespace Castle.ActiveRecord.Queries
             this.parameters = parameters;
         }
 
+        /// <summary>Returns only maxResults rows, from the row at firstResult (counted from 0) on.</summary>
+        public void SetQueryRange(int firstResult, int maxResults)
+        {
+            this.firstResult = firstResult;
+            this.maxResults = maxResults;
+        }
+
         public object Execute(ISession session)
         {
-            return ActiveRecordBase.ToArray(type, ScalarQuery.Create(session, hql, parameters).List());
+            var query = ScalarQuery.Create(session, hql, parameters);
+            if (maxResults > 0)
+            {
+                query.SetFirstResult(firstResult).SetMaxResults(maxResults);
+            }
+            return ActiveRecordBase.ToArray(type, query.List());
         }
     }
 

@@ -31,6 +31,9 @@ namespace SELVEREL.Tests
 
             var pens = E_Product.GetList("model pen", 20, 1).Cast<E_Product>().Select(p => p.ID).OrderBy(id => id);
             Assert.Equal(new[] { 9001, 9002 }, pens);
+            var pages = new[] { 1, 2, 3 }.Select(page => E_Product.GetList("model pen", 1, page).Cast<E_Product>().Select(p => p.ID).ToArray()).ToArray();
+            Assert.Equal(new[] { 1, 1, 0 }, pages.Select(page => page.Length));
+            Assert.Equal(new[] { 9001, 9002 }, pages.SelectMany(page => page).OrderBy(id => id));
             Assert.Equal(2, E_Product.GetCount("model pen"));
             Assert.Equal(E_Product.GetList("", 20, 1).Count, E_Product.GetCount(""));
             Assert.True(E_Product.GetCount("") >= 3);
