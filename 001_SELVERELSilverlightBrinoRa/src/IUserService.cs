@@ -6,9 +6,9 @@ namespace SELVEREL.Silverlight.BrinoRa {
     public interface IUserService {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IUserService/Login", ReplyAction="http://tempuri.org/IUserService/LoginResponse")]
-        System.IAsyncResult BeginLogin(int userId, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginLogin(int userId, string userPwd, System.AsyncCallback callback, object asyncState);
         
-        void EndLogin(System.IAsyncResult result);
+        bool EndLogin(System.IAsyncResult result);
 
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IUserService/Logout", ReplyAction="http://tempuri.org/IUserService/LogoutResponse")]
         System.IAsyncResult BeginLogout(System.AsyncCallback callback, object asyncState);

@@ -6,7 +6,7 @@ namespace SELVEREL.Service
     public interface IUserService
     {
         [OperationContract]
-        void Login(int userId);
+        bool Login(int userId, string userPwd);
         [OperationContract]
         void Logout();
         [OperationContract]

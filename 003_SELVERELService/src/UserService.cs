@@ -17,7 +17,6 @@ namespace SELVEREL.Service
                 user = new User();
                 user.ID = result.ID;
                 user.UserName = result.UserName;
-                user.UserPwd = result.UserPwd;
                 user.PersonName = result.PersonName;
                 user.Email = result.Email;
                 user.Address = result.Address;
@@ -26,9 +25,15 @@ namespace SELVEREL.Service
             return user;
         }
 
-        public void Login(int userId)
+        public bool Login(int userId, string userPwd)
         {
+            var result = SELVEREL.Model.E_User.Find(userId);
+            if (result == null || result.UserPwd != userPwd)
+            {
+                return false;
+            }
             System.Web.HttpContext.Current.Session["UserId"] = userId.ToString();
+            return true;
         }
 
         public void Logout()
@@ -67,7 +72,6 @@ namespace SELVEREL.Service
                 user = new User();
                 user.ID = result.ID;
                 user.UserName = result.UserName;
-                user.UserPwd = result.UserPwd;
                 user.PersonName = result.PersonName;
                 user.Email = result.Email;
                 user.Address = result.Address;

@@ -26,20 +26,16 @@ namespace SELVEREL.Silverlight
 
         void userServiceClient_GetUserInfoCompleted(object sender, GetUserInfoCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error != null)
             {
-
-
-                if (e.Result.UserPwd == txtUserPwd.Password)
-                {
-                    UserServiceClient userServiceClient = new UserServiceClient();
-                    userServiceClient.LoginCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(userServiceClient_LoginCompleted);
-                    userServiceClient.LoginAsync(e.Result.ID);
-                }
-                else
-                {
-                    MessageBox.Show("密码错误！");
-                }
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+            }
+            else if (e.Result != null)
+            {
+                // 密码由服务比较，不会发到客户端
+                UserServiceClient userServiceClient = new UserServiceClient();
+                userServiceClient.LoginCompleted += new EventHandler<LoginCompletedEventArgs>(userServiceClient_LoginCompleted);
+                userServiceClient.LoginAsync(e.Result.ID, txtUserPwd.Password);
             }
             else
             {
@@ -47,9 +43,20 @@ namespace SELVEREL.Silverlight
             }
         }
 
-        void userServiceClient_LoginCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        void userServiceClient_LoginCompleted(object sender, LoginCompletedEventArgs e)
         {
-            this.Content = new MainPage();
+            if (e.Error != null)
+            {
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+            }
+            else if (e.Result)
+            {
+                this.Content = new MainPage();
+            }
+            else
+            {
+                MessageBox.Show("密码错误！");
+            }
         }
     }
 }

@@ -27,16 +27,20 @@ namespace SELVEREL.Tests
             var users = site.Client<UserServiceClient>("UserService");
 
             User user = Site.Call<GetUserInfoCompletedEventArgs>(h => users.GetUserInfoCompleted += h, () => users.GetUserInfoAsync("svc-li")).Result;
-            Assert.Equal("pwd", user.UserPwd);
+            Assert.Null(user.UserPwd);
             Assert.Null(Site.Call<GetUserInfoCompletedEventArgs>(h => users.GetUserInfoCompleted += h, () => users.GetUserInfoAsync("svc-nobody")).Result);
             Assert.Equal(0, Site.Call<GetCurrentUserIdCompletedEventArgs>(h => users.GetCurrentUserIdCompleted += h, () => users.GetCurrentUserIdAsync()).Result);
             Assert.Equal("", Site.Call<GetCurrentUserNameCompletedEventArgs>(h => users.GetCurrentUserNameCompleted += h, () => users.GetCurrentUserNameAsync()).Result);
 
-            Site.Call<AsyncCompletedEventArgs>(h => users.LoginCompleted += h, () => users.LoginAsync(user.ID));
+            Assert.False(Site.Call<LoginCompletedEventArgs>(h => users.LoginCompleted += h, () => users.LoginAsync(user.ID, "wrong")).Result);
+            Assert.Equal(0, Site.Call<GetCurrentUserIdCompletedEventArgs>(h => users.GetCurrentUserIdCompleted += h, () => users.GetCurrentUserIdAsync()).Result);
+            Assert.True(Site.Call<LoginCompletedEventArgs>(h => users.LoginCompleted += h, () => users.LoginAsync(user.ID, "pwd")).Result);
             Assert.Equal(user.ID, Site.Call<GetCurrentUserIdCompletedEventArgs>(h => users.GetCurrentUserIdCompleted += h, () => users.GetCurrentUserIdAsync()).Result);
             Assert.Equal("svc-li", Site.Call<GetCurrentUserNameCompletedEventArgs>(h => users.GetCurrentUserNameCompleted += h, () => users.GetCurrentUserNameAsync()).Result);
             Assert.Equal("李四", Site.Call<GetCurrentUserInfoCompletedEventArgs>(h => users.GetCurrentUserInfoCompleted += h, () => users.GetCurrentUserInfoAsync()).Result.PersonName);
-            Assert.Equal("li@example.com", Site.Call<GetUserInfoByIdCompletedEventArgs>(h => users.GetUserInfoByIdCompleted += h, () => users.GetUserInfoByIdAsync(user.ID)).Result.Email);
+            User byId = Site.Call<GetUserInfoByIdCompletedEventArgs>(h => users.GetUserInfoByIdCompleted += h, () => users.GetUserInfoByIdAsync(user.ID)).Result;
+            Assert.Equal("li@example.com", byId.Email);
+            Assert.Null(byId.UserPwd);
             var otherBrowser = new Site().Client<UserServiceClient>("UserService");
             Assert.Equal(0, Site.Call<GetCurrentUserIdCompletedEventArgs>(h => otherBrowser.GetCurrentUserIdCompleted += h, () => otherBrowser.GetCurrentUserIdAsync()).Result);
 

@@ -11,10 +11,10 @@ namespace SELVEREL.Silverlight.BrinoRa.User {
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IUserService/Login", ReplyAction="http://tempuri.org/IUserService/LoginResponse")]
-        System.IAsyncResult BeginLogin(int userId, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginLogin(int userId, string userPwd, System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
-        void EndLogin(System.IAsyncResult result);
+        bool EndLogin(System.IAsyncResult result);
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IUserService/Logout", ReplyAction="http://tempuri.org/IUserService/LogoutResponse")]

@@ -41,7 +41,7 @@ namespace SELVEREL.Silverlight.BrinoRa.User
         private EndOperationDelegate onEndCloseDelegate;
         private SendOrPostCallback onCloseCompletedDelegate;
 
-        public event EventHandler<AsyncCompletedEventArgs> LoginCompleted;
+        public event EventHandler<LoginCompletedEventArgs> LoginCompleted;
 
         public event EventHandler<AsyncCompletedEventArgs> LogoutCompleted;
 
@@ -80,27 +80,28 @@ namespace SELVEREL.Silverlight.BrinoRa.User
         }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        IAsyncResult IUserService.BeginLogin(int userId, AsyncCallback callback, object asyncState)
+        IAsyncResult IUserService.BeginLogin(int userId, string userPwd, AsyncCallback callback, object asyncState)
         {
-            return this.Channel.BeginLogin(userId, callback, asyncState);
+            return this.Channel.BeginLogin(userId, userPwd, callback, asyncState);
         }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        void IUserService.EndLogin(IAsyncResult result)
+        bool IUserService.EndLogin(IAsyncResult result)
         {
-            this.Channel.EndLogin(result);
+            return this.Channel.EndLogin(result);
         }
 
         private IAsyncResult OnBeginLogin(object[] inValues, AsyncCallback callback, object asyncState)
         {
             int userId = (int) inValues[0];
-            return ((IUserService) this).BeginLogin(userId, callback, asyncState);
+            string userPwd = (string) inValues[1];
+            return ((IUserService) this).BeginLogin(userId, userPwd, callback, asyncState);
         }
 
         private object[] OnEndLogin(IAsyncResult result)
         {
-            ((IUserService) this).EndLogin(result);
-            return null;
+            bool retVal = ((IUserService) this).EndLogin(result);
+            return new object[] { retVal };
         }
 
         private void OnLoginCompleted(object state)
@@ -108,16 +109,16 @@ namespace SELVEREL.Silverlight.BrinoRa.User
             if (this.LoginCompleted != null)
             {
                 InvokeAsyncCompletedEventArgs e = (InvokeAsyncCompletedEventArgs) state;
-                this.LoginCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.LoginCompleted(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
-        public void LoginAsync(int userId)
+        public void LoginAsync(int userId, string userPwd)
         {
-            this.LoginAsync(userId, null);
+            this.LoginAsync(userId, userPwd, null);
         }
 
-        public void LoginAsync(int userId, object userState)
+        public void LoginAsync(int userId, string userPwd, object userState)
         {
             if (this.onBeginLoginDelegate == null)
             {
@@ -131,7 +132,7 @@ namespace SELVEREL.Silverlight.BrinoRa.User
             {
                 this.onLoginCompletedDelegate = new SendOrPostCallback(this.OnLoginCompleted);
             }
-            base.InvokeAsync(this.onBeginLoginDelegate, new object[] { userId }, this.onEndLoginDelegate, this.onLoginCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginLoginDelegate, new object[] { userId, userPwd }, this.onEndLoginDelegate, this.onLoginCompletedDelegate, userState);
         }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -583,17 +584,18 @@ namespace SELVEREL.Silverlight.BrinoRa.User
             {
             }
 
-            public IAsyncResult BeginLogin(int userId, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginLogin(int userId, string userPwd, AsyncCallback callback, object asyncState)
             {
-                object[] _args = new object[] { userId };
+                object[] _args = new object[] { userId, userPwd };
                 IAsyncResult _result = base.BeginInvoke("Login", _args, callback, asyncState);
                 return _result;
             }
 
-            public void EndLogin(IAsyncResult result)
+            public bool EndLogin(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                base.EndInvoke("Login", _args, result);
+                bool _result = (bool) base.EndInvoke("Login", _args, result);
+                return _result;
             }
 
             public IAsyncResult BeginLogout(AsyncCallback callback, object asyncState)
