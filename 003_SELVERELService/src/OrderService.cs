@@ -44,6 +44,7 @@ namespace SELVEREL.Service
                 }catch
                 {
                     transactionScope.VoteRollBack();
+                    throw;
                 }
             }
         }
@@ -139,6 +140,7 @@ namespace SELVEREL.Service
                 }catch
                 {
                     transactionScope.VoteRollBack();
+                    throw;
                 }
             }
             IList<OrderProduct> list = new List<OrderProduct>();

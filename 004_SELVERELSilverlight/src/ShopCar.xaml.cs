@@ -129,10 +129,15 @@ namespace SELVEREL.Silverlight
         }
 
         /// <summary>
-        /// 订单提交完毕，清空购物车
+        /// 订单提交完毕，清空购物车；提交失败时购物车不变
         /// </summary>
         void orderServiceClient_InsertCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+                return;
+            }
             MessageBox.Show("订单已提交！");
             btnClear_Click(this, null);
         }

@@ -136,7 +136,7 @@ namespace SELVEREL.Tests
         }
 
         [Fact]
-        public void OrderWhoseLineFailsIsNotInsertedAtAll()
+        public void OrderThatFailsIsNotSavedAndTheCallerIsTold()
         {
             var orders = site.Client<OrderServiceClient>("OrderService");
             var order = new Order { UserID = 7, PersonName = "svc 回滚",
@@ -145,8 +145,20 @@ namespace SELVEREL.Tests
                     new OrderItem { ProductID = 2, ProductName = new string('长', 101), Price = 2m, Num = 1 } } };
             Assert.ThrowsAny<Exception>(() => Site.Call<AsyncCompletedEventArgs>(h => orders.InsertCompleted += h, () => orders.InsertAsync(order)));
 
+            order.OrderProducts = null;
+            Assert.ThrowsAny<Exception>(() => Site.Call<AsyncCompletedEventArgs>(h => orders.InsertCompleted += h, () => orders.InsertAsync(order)));
+
             var all = Site.Call<SelectAllCompletedEventArgs>(h => orders.SelectAllCompleted += h, () => orders.SelectAllAsync()).Result;
             Assert.DoesNotContain(all, o => o.PersonName == "svc 回滚");
+
+            Site.Call<AsyncCompletedEventArgs>(h => orders.InsertCompleted += h, () => orders.InsertAsync(new Order { PersonName = "svc 未改", OrderProducts = new ObservableCollection<OrderItem>() }));
+            all = Site.Call<SelectAllCompletedEventArgs>(h => orders.SelectAllCompleted += h, () => orders.SelectAllAsync()).Result;
+            Guid id = all.Single(o => o.PersonName == "svc 未改").ID;
+            Order found = Site.Call<SelectCompletedEventArgs>(h => orders.SelectCompleted += h, () => orders.SelectAsync(id)).Result;
+            found.Status = true;
+            found.OrderProducts = null;
+            Assert.ThrowsAny<Exception>(() => Site.Call<AsyncCompletedEventArgs>(h => orders.UpdateCompleted += h, () => orders.UpdateAsync(found)));
+            Assert.False(Site.Call<SelectCompletedEventArgs>(h => orders.SelectCompleted += h, () => orders.SelectAsync(id)).Result.Status);
         }
 
         [Fact]
