@@ -10,8 +10,14 @@ namespace SELVEREL.Service
     [AspNetCompatibilityRequirements(RequirementsMode =AspNetCompatibilityRequirementsMode.Allowed)]
     public class UploadService:IUploadService
     {
+        private static readonly string[] PictureExtensions = { ".jpg", ".jpeg", ".png", ".gif", ".bmp" };
+
         public void UploadFile(string fileName, byte[] fileContext, bool isAppend)
         {
+            if (Array.IndexOf(PictureExtensions, Path.GetExtension(fileName).ToLowerInvariant()) < 0)
+            {
+                throw new ArgumentException("Only pictures can be uploaded.", "fileName");
+            }
             var path = HostingEnvironment.MapPath("~/ClientBin/UploadImages");
             if (Directory.Exists(path) == false)
             {

@@ -175,6 +175,8 @@ namespace SELVEREL.Tests
             Assert.False(File.Exists(Path.Combine(folder, "svc-pic.png")));
             Assert.ThrowsAny<Exception>(() => Site.Call<AsyncCompletedEventArgs>(h => upload.UploadFileCompleted += h, () => upload.UploadFileAsync("../svc-escape.png", new byte[] { 1 }, false)));
             Assert.False(File.Exists(Path.Combine(folder, "..", "svc-escape.png")));
+            Assert.ThrowsAny<Exception>(() => Site.Call<AsyncCompletedEventArgs>(h => upload.UploadFileCompleted += h, () => upload.UploadFileAsync("svc-notes.txt", new byte[] { 1 }, false)));
+            Assert.False(File.Exists(Path.Combine(folder, "svc-notes.txt")));
         }
     }
 }

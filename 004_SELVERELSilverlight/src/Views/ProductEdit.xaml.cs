@@ -80,6 +80,11 @@ namespace SELVEREL.Silverlight.Views
 
         void uploadServiceClient_UploadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+                return;
+            }
             ShowPicture((string)e.UserState);
         }
 
