@@ -45,8 +45,11 @@ namespace SELVEREL.Service
 
         public void SetNum(int productId, int num)
         {
-            items[productId].Num = num;
-            Save();
+            if (items.ContainsKey(productId))
+            {
+                items[productId].Num = num;
+                Save();
+            }
         }
 
         public int GetCount()
