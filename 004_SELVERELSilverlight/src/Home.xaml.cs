@@ -49,6 +49,11 @@ namespace SELVEREL.Silverlight
 
         void productServiceClient_GetListCompleted(object sender, GetListCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+                return;
+            }
             productListGrid.ItemsSource = e.Result;
         }
 
@@ -58,6 +63,10 @@ namespace SELVEREL.Silverlight
         private void btnDel_Click(object sender, RoutedEventArgs e)
         {
             Product selected = productListGrid.SelectedItem as Product;
+            if (selected == null)
+            {
+                return;
+            }
             string msg = string.Format("确定要删除产品{0}吗？", selected.ID);
             if (MessageBox.Show(msg, "询问", MessageBoxButton.OKCancel) == MessageBoxResult.OK)
             {
@@ -86,6 +95,10 @@ namespace SELVEREL.Silverlight
         private void btnUpdate_Click(object sender, RoutedEventArgs e)
         {
             Product selected = productListGrid.SelectedItem as Product;
+            if (selected == null)
+            {
+                return;
+            }
             IDictionary<string, string> q = new Dictionary<string, string>();
             q["productId"] = selected.ID.ToString();
             Content = new ProductEdit(q);
@@ -104,13 +117,22 @@ namespace SELVEREL.Silverlight
 
         void userServiceClient_GetCurrentUserInfoCompleted(object sender, GetCurrentUserInfoCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+                return;
+            }
             Product selected = productListGrid.SelectedItem as Product;
+            if (selected == null)
+            {
+                return;
+            }
 
             OrderProduct orderProduct = new OrderProduct();
             orderProduct.Num = 1;
             orderProduct.ProductID = selected.ID;
             orderProduct.ProductName = selected.ProductName;
-            if (e.Result.IsMember)
+            if (e.Result != null && e.Result.IsMember)
             {
                 orderProduct.Price = selected.MemberPrice;
             }

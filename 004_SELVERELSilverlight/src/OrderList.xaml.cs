@@ -22,6 +22,11 @@ namespace SELVEREL.Silverlight
 
         void orderServiceClient_SelectAllCompleted(object sender, SelectAllCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+                return;
+            }
             orderListGrid.ItemsSource = e.Result;
         }
 
@@ -31,6 +36,10 @@ namespace SELVEREL.Silverlight
         private void btnDetail_Click(object sender, RoutedEventArgs e)
         {
             Order selected = orderListGrid.SelectedItem as Order;
+            if (selected == null)
+            {
+                return;
+            }
             IDictionary<string, string> parameters = new Dictionary<string, string>();
             parameters["orderId"] = selected.ID.ToString();
             Content = new OrderDetail(parameters);

@@ -36,11 +36,20 @@ namespace SELVEREL.Silverlight
 
         void shopCarServiceClient_GetListCompleted(object sender, GetListCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+                return;
+            }
             shopCarGrid.ItemsSource = e.Result;
         }
 
         void shopCarServiceClient_GetTotalCompleted(object sender, GetTotalCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                return;
+            }
             txtTotal.Text = "合计：" + e.Result.ToString("0.00") + "元";
         }
 
@@ -58,6 +67,10 @@ namespace SELVEREL.Silverlight
         private void btnSetNum_Click(object sender, RoutedEventArgs e)
         {
             CarItem selected = shopCarGrid.SelectedItem as CarItem;
+            if (selected == null)
+            {
+                return;
+            }
             int num;
             if (!int.TryParse(txtNum.Text, out num) || num < 1)
             {
@@ -75,6 +88,10 @@ namespace SELVEREL.Silverlight
         private void btnRemove_Click(object sender, RoutedEventArgs e)
         {
             CarItem selected = shopCarGrid.SelectedItem as CarItem;
+            if (selected == null)
+            {
+                return;
+            }
             ShopCarServiceClient shopCarServiceClient = new ShopCarServiceClient();
             shopCarServiceClient.RemoveCompleted += new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(shopCarServiceClient_Changed);
             shopCarServiceClient.RemoveAsync(selected.ProductID);
@@ -108,6 +125,16 @@ namespace SELVEREL.Silverlight
 
         void userServiceClient_GetCurrentUserInfoCompleted(object sender, GetCurrentUserInfoCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+                return;
+            }
+            if (e.Result == null)
+            {
+                MessageBox.Show("请先登录！");
+                return;
+            }
             Order order = new Order();
             order.UserID = e.Result.ID;
             order.PersonName = e.Result.PersonName;

@@ -31,6 +31,10 @@ namespace SELVEREL.Silverlight.Views {
             orderServiceClient.SelectAsync(orderId);
         }
         private void orderServiceClient_SelectCompleted(object sender, SELVEREL.Silverlight.BrinoRa.Order.SelectCompletedEventArgs e) {
+            if (e.Error != null || e.Result == null) {
+                System.Windows.MessageBox.Show("订单不存在或服务调用失败！");
+                return;
+            }
             SELVEREL.Silverlight.BrinoRa.Order.Order order = e.Result;
             txtOrderID.Text = order.ID.ToString();
             txtPersonName.Text = order.PersonName;

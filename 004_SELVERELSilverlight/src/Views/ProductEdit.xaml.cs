@@ -39,6 +39,11 @@ namespace SELVEREL.Silverlight.Views
 
         void productServiceClient_FindCompleted(object sender, FindCompletedEventArgs e)
         {
+            if (e.Error != null || e.Result == null)
+            {
+                MessageBox.Show("产品不存在或服务调用失败！");
+                return;
+            }
             Product product = e.Result;
             txtID.Text = product.ID.ToString();
             txtProductName.Text = product.ProductName;
@@ -132,6 +137,11 @@ namespace SELVEREL.Silverlight.Views
         /// </summary>
         void productServiceClient_SaveCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("服务调用失败：" + e.Error.Message);
+                return;
+            }
             ((Page)this.Parent).NavigationService.Refresh();
         }
     }
