@@ -69,9 +69,7 @@ namespace SELVEREL.Service
                     list.Add(order);
                 }
             }
-            var sortResult = list.OrderByDescending(o => o.CreateTime);
-            IList<Order> returnResult = sortResult.ToList();
-            return returnResult;
+            return list.OrderByDescending(o => o.CreateTime).ToList();
         }
 
         public Order Select(Guid id)

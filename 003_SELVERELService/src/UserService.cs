@@ -82,8 +82,7 @@ namespace SELVEREL.Service
 
         public User GetCurrentUserInfo()
         {
-            var currentId = GetCurrentUserId();
-            return GetUserInfoById(currentId);
+            return GetUserInfoById(GetCurrentUserId());
         }
     }
 }

@@ -141,7 +141,7 @@ namespace SELVEREL.Silverlight
             order.Email = e.Result.Email;
             order.Address = e.Result.Address;
             order.OrderProducts = new ObservableCollection<OrderItem>();
-            foreach (CarItem item in (IList<CarItem>)shopCarGrid.ItemsSource)
+            foreach (CarItem item in shopCarGrid.ItemsSource)
             {
                 OrderItem orderProduct = new OrderItem();
                 orderProduct.ProductID = item.ProductID;

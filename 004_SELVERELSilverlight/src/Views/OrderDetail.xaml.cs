@@ -44,7 +44,7 @@ namespace SELVEREL.Silverlight.Views {
             txtStates.Text = order.Status ? "已处理" : "未处理";
             decimal totalMoney = 0m;
             foreach (SELVEREL.Silverlight.BrinoRa.Order.OrderProduct orderProduct in order.OrderProducts) {
-                totalMoney += (decimal)orderProduct.Num * orderProduct.Price;
+                totalMoney += orderProduct.Num * orderProduct.Price;
             }
             txtTotalMoney.Text = totalMoney.ToString("0.00") + "元";
             orderProductsGrid.ItemsSource = order.OrderProducts;
