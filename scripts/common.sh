@@ -1,9 +1,9 @@
 # Settings and helpers for the other scripts (sourced, not run).
-# The database's port is read from the connection string in 003_SELVERELService/Web.config;
+# The database's port is read from the connection string in SELVEREL.Service/Web.config;
 # SELVEREL_PORT is the site's port (8080) and SELVEREL_FCGI_PORT the port between nginx and Mono (9100).
 root=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
 run=$root/.run
-site=$root/003_SELVERELService
+site=$root/SELVEREL.Service
 pgbin=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -n 1)
 export SELVEREL_DB=$(grep -o 'Server=[^"]*' "$site/Web.config")
 db_port=$(echo "$SELVEREL_DB" | grep -o 'Port=[0-9]*' | cut -d= -f2)
@@ -31,7 +31,7 @@ db_start() {
         -o "-p $db_port -k $pgdata -c listen_addresses=127.0.0.1" start >/dev/null
     if ! psql -h 127.0.0.1 -p "$db_port" -U postgres -d selverel -c "" 2>/dev/null; then
         createdb -h 127.0.0.1 -p "$db_port" -U postgres selverel
-        psql -q -h 127.0.0.1 -p "$db_port" -U postgres -d selverel -v ON_ERROR_STOP=1 -f "$root/002_SELVERELModel/schema.sql"
+        psql -q -h 127.0.0.1 -p "$db_port" -U postgres -d selverel -v ON_ERROR_STOP=1 -f "$root/SELVEREL.Model/schema.sql"
     fi
 }
 
@@ -39,7 +39,7 @@ db_stop() {
     as_postgres "$pgbin/pg_ctl" -D "$pgdata" -m fast -w stop >/dev/null
 }
 
-# site_start: serves the site in 003_SELVERELService through fastcgi-mono-server4 behind nginx, and waits for it.
+# site_start: serves the site in SELVEREL.Service through fastcgi-mono-server4 behind nginx, and waits for it.
 site_start() {
     mkdir -p "$run/nginx"
     cat > "$run/nginx/nginx.conf" <<CONF

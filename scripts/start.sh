@@ -2,7 +2,7 @@
 # Builds and starts the site with its database (.run/db), serving the services at $SELVEREL_URL until stopped.
 set -e
 . "$(dirname "$0")/common.sh"
-dotnet build "$root/003_SELVERELService/SELVEREL.Service.csproj"
+dotnet build "$root/SELVEREL.Service/SELVEREL.Service.csproj"
 db_start "$run/db"
 trap 'site_stop; db_stop' EXIT
 trap 'exit 0' INT TERM

@@ -1,4 +1,4 @@
--- The model's tables (002_SELVERELModel/src) for PostgreSQL.
+-- The model's tables (SELVEREL.Model/src) for PostgreSQL.
 CREATE SEQUENCE hibernate_sequence;
 
 CREATE TABLE E_User (
